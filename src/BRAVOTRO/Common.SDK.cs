@@ -1,5 +1,3 @@
-using BRAVOTRO;
-
 namespace BRAVOTRO
 {
     /// <summary>
